@@ -220,5 +220,20 @@ namespace CRAXDRT
         public virtual extern void GetExportType([MarshalAs(UnmanagedType.Struct)] out object format, [MarshalAs(UnmanagedType.Struct)] out object reserved);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetExportType([In, MarshalAs(UnmanagedType.Struct)] object format, [In, MarshalAs(UnmanagedType.Struct)] object reserved);
+        /// <summary>
+        /// The events of the three source interfaces. The runtime connects a handler through the
+        /// provider that each _Event interface's ComEventInterface names.
+        /// </summary>
+        public virtual extern event IReportEvent_NoDataEventHandler NoData;
+        public virtual extern event IReportEvent_BeforeFormatPageEventHandler BeforeFormatPage;
+        public virtual extern event IReportEvent_AfterFormatPageEventHandler AfterFormatPage;
+        public virtual extern event IReportEvent_FieldMappingEventHandler FieldMapping;
+        public virtual extern event ICrystalReportSourceEvents_OnStartBindingEventHandler OnStartBinding;
+        public virtual extern event ICrystalReportSourceEvents_OnStopBindingEventHandler OnStopBinding;
+        public virtual extern event ICrystalReportSourceEvents_OnDataAvailableEventHandler OnDataAvailable;
+        public virtual extern event ICrystalReportSourceEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event ICrystalReportExportEvents_ExportCancelledEventHandler ExportCancelled;
+        public virtual extern event ICrystalReportExportEvents_ExportFailedEventHandler ExportFailed;
+        public virtual extern event ICrystalReportExportEvents_ExportCompleteEventHandler ExportComplete;
     }
 }

@@ -82,5 +82,6 @@ namespace CRAXDRT
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x214)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FieldObject AddUnboundFieldObject([In, ComAliasName("CRAXDRT.CRFieldValueType")] CRFieldValueType ValueType, [In] int Left, [In] int Top);
+        public virtual extern event ISectionEvent_formatEventHandler format;
     }
 }

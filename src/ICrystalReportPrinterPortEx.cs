@@ -1,0 +1,31 @@
+namespace CRAXDRT
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Implemented by ReportClass and called through the vtable, so its members keep ReportClass's
+    /// order. No file gives its Guid.
+    /// </summary>
+    public interface ICrystalReportPrinterPortEx
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Print([In, MarshalAs(UnmanagedType.BStr)] string pBstrBranch, [In] short DrillDownLevel, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubreportContext);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetPrinterName();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetDriverName();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetPortName();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        CRPaperOrientation GetPaperOrientation();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        CRPaperSize GetPaperSize();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetReportSource([In, MarshalAs(UnmanagedType.IUnknown)] object pNewVal);
+    }
+}

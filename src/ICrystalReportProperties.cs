@@ -1,0 +1,17 @@
+namespace CRAXDRT
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Implemented by ReportClass and called through the vtable, so its members keep ReportClass's
+    /// order. No file gives its Guid.
+    /// </summary>
+    public interface ICrystalReportProperties
+    {
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetTitle();
+    }
+}
