@@ -1,8 +1,6 @@
 namespace CRAXDRT {
-    using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using System.Collections;
     /// <summary>
     /// No file gives this interface's Guid, so it is declared without ComImport.
     /// </summary>

@@ -1,5 +1,4 @@
 namespace CRAXDRT {
-    using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using System.Collections;
