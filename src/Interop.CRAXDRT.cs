@@ -324,9 +324,8 @@ namespace CRAXDRT
         
         /// <summary>
         /// Invoking the virtual Object.Finalize through reflection dispatches to this type's
-        /// override when one exists, so Dispose runs the finalization cleanup directly.
-        /// SuppressFinalize then stops the collector from running it a second time. Without an
-        /// override the call does nothing.
+        /// finalizer (in EventProviders.cs), so Dispose runs the finalization cleanup directly.
+        /// SuppressFinalize then stops the collector from running it a second time.
         /// </summary>
         public void Dispose()
         {
