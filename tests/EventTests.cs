@@ -164,23 +164,6 @@ namespace CRAXDRT.Tests
         }
 
         [Fact]
-        public void AHandlerAddedTwiceIsCalledTwice()
-        {
-            EngineObject section = new EngineObject(typeof(ISectionEvent));
-            ISectionEvent_Event events = (ISectionEvent_Event) section.Wrapper;
-            int calls = 0;
-            ISectionEvent_formatEventHandler handler = info => calls++;
-            events.format += handler;
-            events.format += handler;
-
-            section.Raise<ISectionEvent>(sink => sink.format(null));
-            events.format -= handler;
-            section.Raise<ISectionEvent>(sink => sink.format(null));
-
-            Assert.Equal(3, calls);
-        }
-
-        [Fact]
         public void EveryEventsHandlerAddedTwiceNeedsTwoRemovesAndTheSecondReleasesTheConnection()
         {
             EngineObject report = NewReport();
