@@ -6,7 +6,7 @@ namespace CRAXDRT
     /// Export events, dispatch-only like IReportEvent. The Guid is the one that
     /// ICrystalReportExportEvents_EventProvider.Init builds from its sixteen bytes.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("4D773761-0AD4-11D2-BF01-00A0C95A6A5C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4D773761-0AD4-11D2-BF01-00A0C95A6A5C")]
     public interface ICrystalReportExportEvents
     {
         [PreserveSig]
@@ -21,7 +21,7 @@ namespace CRAXDRT
     /// Data-source events, dispatch-only. The Guid is the one that
     /// ICrystalReportSourceEvents_EventProvider.Init builds from its sixteen bytes.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("3DCC8FB3-C434-11D1-A817-00A0C92784CD")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3DCC8FB3-C434-11D1-A817-00A0C92784CD")]
     public interface ICrystalReportSourceEvents
     {
         [PreserveSig]

@@ -347,10 +347,10 @@ namespace CRAXDRT
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LogOffServer([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDllName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pServerName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pDatabaseName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pUserID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pPassword);
         /// <summary>
-        /// TypeLibFunc 64 is the hidden flag: the member is hidden from browsers of the type
+        /// TypeLibFuncFlags.FHidden: the member is hidden from browsers of the type
         /// library but is still callable.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(344)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetMorePrintEngineErrorMessages([System.Runtime.InteropServices.In] bool bl);
@@ -371,18 +371,18 @@ namespace CRAXDRT
         [System.Runtime.InteropServices.DispId(545)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LogOnServerEx([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDllName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pServerName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pDatabaseName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pUserID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pPassword, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pServerType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pConnectionString);
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(725)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LogOnServerWithPrivateInfo([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDllName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object privateInfo);
         /// <summary>
         /// Both counts come back boxed in object out parameters and must be unboxed before use.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(733)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool GetLicenseStatus([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pMaxLicenseNumber, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pLicenseUsed);
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(790)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetLicenseKeycode([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pKeycode);
@@ -709,39 +709,39 @@ namespace CRAXDRT
         crEFTDataInterchange,
         crEFTRecordStyle,
         /// <summary>
-        /// TypeLibVar 64 hides the member in the type library; its value stays valid.
+        /// TypeLibVarFlags.FHidden hides the member in the type library; its value stays valid.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTRichText,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTRichText,
         crEFTCommaSeparatedValues,
         crEFTTabSeparatedValues,
         crEFTCharSeparatedValues,
         crEFTText,
         crEFTTabSeparatedText,
         crEFTPaginatedText,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTLotus123WKS,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTLotus123WK1,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTLotus123WK3,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTLotus123WKS,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTLotus123WK1,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTLotus123WK3,
         crEFTWordForWindows,
         /// <summary>
         /// 15 to 17 are skipped and numbering restarts at 18. From there crEFTPortableDocFormat is
         /// 31, crEFTXML is 37 and crEFTExcelDataOnly is 38.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel21 = 18,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel30,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel40,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel50,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel50Tabular,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel21 = 18,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel30,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel40,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel50,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel50Tabular,
         crEFTODBC,
         crEFTHTML32Standard,
         crEFTExplorer32Extend,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTNetScape20,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel70,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel70Tabular,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel80,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTExcel80Tabular,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTNetScape20,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel70,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel70Tabular,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel80,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTExcel80Tabular,
         crEFTPortableDocFormat,
         crEFTHTML40,
-        [System.Runtime.InteropServices.TypeLibVar((short)64)] crEFTCrystalReport70,
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)] crEFTCrystalReport70,
         crEFTReportDefinition,
         crEFTExactRichText,
         crEFTExcel97,

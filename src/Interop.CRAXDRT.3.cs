@@ -142,11 +142,11 @@ namespace CRAXDRT {
         public virtual extern void LogOnServerEx([In] [MarshalAs(UnmanagedType.BStr)] string pDllName, [In] [MarshalAs(UnmanagedType.BStr)] string pServerName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pDatabaseName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pUserID, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pPassword, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pServerType, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pConnectionString);
 
         /// <summary>
-        /// 64 is TypeLibFuncFlags.FHidden, which marks this member as hidden in the type library.
+        /// TypeLibFuncFlags.FHidden marks this member as hidden in the type library.
         /// It can still be called.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(725)]
         public virtual extern void LogOnServerWithPrivateInfo([In] [MarshalAs(UnmanagedType.BStr)] string pDllName, [In] [MarshalAs(UnmanagedType.Struct)] object privateInfo);
 
@@ -155,7 +155,7 @@ namespace CRAXDRT {
         /// VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(721)]
         public virtual extern void ConvertDatabaseDriver([In] [MarshalAs(UnmanagedType.BStr)] string pDllName, [In] bool blDoImmediateConvert);
     }
@@ -245,7 +245,7 @@ namespace CRAXDRT {
         /// itself is a VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(233)]
         public virtual extern void SetPrivateData([In] int dataTag, [In] [MarshalAs(UnmanagedType.Struct)] object data);
 
@@ -261,12 +261,12 @@ namespace CRAXDRT {
         /// Only the server name is required. The database, user and password are optional VARIANTs.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(319)]
         public virtual extern void SetLogOnInfo([In] [MarshalAs(UnmanagedType.BStr)] string pServerName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pDatabaseName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pUserID, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object pPassword);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(320)]
         public virtual extern void SetSessionInfo([In] [MarshalAs(UnmanagedType.BStr)] string pSessionUserID, [In] [MarshalAs(UnmanagedType.BStr)] string pSessionPassword);
 

@@ -16,10 +16,10 @@ namespace CRAXDRT
     public interface IReport
     {
         /// <summary>
-        /// TypeLibFunc 0x40 only hides the member from object browsers. It does not change how the
-        /// call is made.
+        /// TypeLibFuncFlags.FHidden only hides the member from object browsers. It does not change
+        /// how the call is made.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(184)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(184)]
         void Save([In, MarshalAs(UnmanagedType.BStr)] string pReportFileName);
         /// <summary>
         /// Each object parameter marshalled as Struct goes out as a VARIANT. Pass Type.Missing to
@@ -74,7 +74,7 @@ namespace CRAXDRT
         void AutoSetUnboundFieldSource([In] CRBindingMatchType matchType, [In, MarshalAs(UnmanagedType.Struct), Optional] object bindSubReports);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(483)]
         void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string pFilePath, [In] CRReportFileFormat fileFormat);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(751)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(751)]
         void SwapGroups([In] short sourceGroupN, [In] short targetGroupN);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(778)]
         void SetUserPaperSize([In] short length, [In] short Width);
@@ -128,7 +128,7 @@ namespace CRAXDRT
     /// InterfaceType 2 makes this IDispatch-only, so calls are matched by DispId and member order
     /// does not matter. The DispIds must equal the ones the engine raises.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1010), Guid("AF376802-6120-4E28-96DD-63FD2DC27B7A")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010), Guid("AF376802-6120-4E28-96DD-63FD2DC27B7A")]
     public interface IReportEvent
     {
         /// <summary>

@@ -13,14 +13,14 @@ namespace CRAXDRT
     /// with a double null. Each name must match an interface in this namespace, or event hookup
     /// fails when the class loads.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("06D9CD51-12E4-49D2-BC0E-4F2EFE4AFD5D"), ComSourceInterfaces("CRAXDRT.IReportEvent\0CRAXDRT.ICrystalReportSourceEvents\0CRAXDRT.ICrystalReportExportEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("06D9CD51-12E4-49D2-BC0E-4F2EFE4AFD5D"), ComSourceInterfaces("CRAXDRT.IReportEvent\0CRAXDRT.ICrystalReportSourceEvents\0CRAXDRT.ICrystalReportExportEvents\0\0")]
     public class ReportClass : IReport, Report, IReportEvent_Event, ICrystalReportSource, ICrystalReportProperties, ICrystalReportSourceProperties, ICrystalReportSourceProperties4, ICrystalReportPrinterPort, ICrystalReportPrinterPortEx, ICrystalReportExport, ICrystalReportSourceEvents_Event, ICrystalReportExportEvents_Event
     {
         /// <summary>
-        /// TypeLibFunc 0x40 marks the method as hidden in the type library. It stays callable, but
-        /// object browsers do not list it.
+        /// TypeLibFuncFlags.FHidden marks the method as hidden in the type library. It stays
+        /// callable, but object browsers do not list it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xb8)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xb8)]
         public virtual extern void Save([In, MarshalAs(UnmanagedType.BStr)] string pReportFileName);
         /// <summary>
         /// Every argument is an optional VARIANT. A C# 2.0 caller has no optional parameters, so it
@@ -88,7 +88,7 @@ namespace CRAXDRT
         /// <summary>
         /// Hidden from the type library like Save, but still callable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2ef), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2ef), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SwapGroups([In] short sourceGroupN, [In] short targetGroupN);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30a)]
         public virtual extern void SetUserPaperSize([In] short length, [In] short Width);

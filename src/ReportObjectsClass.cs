@@ -11,7 +11,7 @@ namespace CRAXDRT
     /// generated class interface. Members other than enumeration are reached through IReportObjects
     /// and ReportObjects.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("0D7A42D4-84EF-4EF8-BBF3-2211B8800055")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0D7A42D4-84EF-4EF8-BBF3-2211B8800055")]
     public class ReportObjectsClass : IReportObjects, ReportObjects, IEnumerable
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CRAXDRT
     /// Running total definition that also exposes the common field-definition members through
     /// explicit IFieldDefinition implementations.
     /// </summary>
-    [ComImport, Guid("043C43ED-093C-4E58-91A1-BBADE89FF54F"), ClassInterface((short) 0)]
+    [ComImport, Guid("043C43ED-093C-4E58-91A1-BBADE89FF54F"), ClassInterface(ClassInterfaceType.None)]
     public class RunningTotalFieldDefinitionClass : IRunningTotalFieldDefinition, RunningTotalFieldDefinition, IFieldDefinition
     {
         /// <summary>

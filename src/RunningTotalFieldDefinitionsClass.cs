@@ -10,7 +10,7 @@ namespace CRAXDRT
     /// rather than managed code. ClassInterface 0 means no class interface is generated, so callers
     /// bind through the listed interfaces.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("9EEAFA4F-58AC-4A5F-8079-69DD716DEA7A")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9EEAFA4F-58AC-4A5F-8079-69DD716DEA7A")]
     public class RunningTotalFieldDefinitionsClass : IRunningTotalFieldDefinitions, RunningTotalFieldDefinitions, IEnumerable
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CRAXDRT
     /// SQL expression field; common field members are reached only through an IFieldDefinition
     /// reference.
     /// </summary>
-    [ComImport, Guid("B01DB520-B176-4CD0-8D2D-82A907F0B58D"), ClassInterface((short) 0)]
+    [ComImport, Guid("B01DB520-B176-4CD0-8D2D-82A907F0B58D"), ClassInterface(ClassInterfaceType.None)]
     public class SQLExpressionFieldDefinitionClass : ISQLExpressionFieldDefinition, SQLExpressionFieldDefinition, IFieldDefinition
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace CRAXDRT
     /// COM collection of SQL expression fields, enumerable through the standard DispId -4
     /// enumerator.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("0A91D185-8866-4C5B-B19F-AA97484F6C3D")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0A91D185-8866-4C5B-B19F-AA97484F6C3D")]
     public class SQLExpressionFieldDefinitionsClass : ISQLExpressionFieldDefinitions, SQLExpressionFieldDefinitions, IEnumerable
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace CRAXDRT
     /// terminates the source-interface list. Left, Top, Right and Bottom are ints in the engine's
     /// units, not pixels.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("CRAXDRT.ISectionEvent\0\0"), Guid("89B48BC9-B291-43BB-B3C1-4034D9EEC792")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CRAXDRT.ISectionEvent\0\0"), Guid("89B48BC9-B291-43BB-B3C1-4034D9EEC792")]
     public class SectionClass : ISection, Section, ISectionEvent_Event
     {
         /// <summary>

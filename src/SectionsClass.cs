@@ -8,7 +8,7 @@ namespace CRAXDRT
     /// <summary>
     /// COM collection of report sections, with foreach support through the DispId -4 enumerator.
     /// </summary>
-    [ComImport, Guid("1BEE8D05-97EE-441E-980B-E924F76CFE21"), ClassInterface((short) 0)]
+    [ComImport, Guid("1BEE8D05-97EE-441E-980B-E924F76CFE21"), ClassInterface(ClassInterfaceType.None)]
     public class SectionsClass : ISections, Sections, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]

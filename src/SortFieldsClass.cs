@@ -8,7 +8,7 @@ namespace CRAXDRT
     /// <summary>
     /// Sort order collection. Sort fields are added by definition and removed by integer index.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("64B20BF0-C639-4A70-B1C4-74ECDBE875AC")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("64B20BF0-C639-4A70-B1C4-74ECDBE875AC")]
     public class SortFieldsClass : ISortFields, SortFields, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]

@@ -8,7 +8,7 @@ namespace CRAXDRT
     /// Special variable field definition. It adds no members of its own here; all access goes
     /// through the IFieldDefinition members below.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("5DC2D80B-7011-42F2-A739-9DBFCD838145")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("5DC2D80B-7011-42F2-A739-9DBFCD838145")]
     public class SpecialVarFieldDefinitionClass : ISpecialVarFieldDefinition, SpecialVarFieldDefinition, IFieldDefinition
     {
         /// <summary>

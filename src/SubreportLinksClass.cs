@@ -9,7 +9,7 @@ namespace CRAXDRT
     /// Collection of links from main report fields to subreport fields, enumerable through the
     /// DispId -4 enumerator.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("5D8027A0-178D-4585-8DE6-6FBE6307E5EA")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("5D8027A0-178D-4585-8DE6-6FBE6307E5EA")]
     public class SubreportLinksClass : ISubreportLinks, SubreportLinks, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
