@@ -3,8 +3,8 @@ namespace CRAXDRT
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Export events, dispatch-only like IReportEvent. The Guid is the one that
-    /// ICrystalReportExportEvents_EventProvider.Init builds from its sixteen bytes.
+    /// Export events, dispatch-only like IReportEvent. ICrystalReportExportEvents_EventProvider.Init
+    /// asks for the connection point by this Guid.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4D773761-0AD4-11D2-BF01-00A0C95A6A5C")]
     public interface ICrystalReportExportEvents
@@ -18,8 +18,8 @@ namespace CRAXDRT
     }
 
     /// <summary>
-    /// Data-source events, dispatch-only. The Guid is the one that
-    /// ICrystalReportSourceEvents_EventProvider.Init builds from its sixteen bytes.
+    /// Data-source events, dispatch-only. ICrystalReportSourceEvents_EventProvider.Init asks for
+    /// the connection point by this Guid.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3DCC8FB3-C434-11D1-A817-00A0C92784CD")]
     public interface ICrystalReportSourceEvents

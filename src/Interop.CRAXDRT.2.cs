@@ -300,7 +300,7 @@ namespace CRAXDRT
         /// </summary>
         private void Init()
         {
-            System.Guid riid = new System.Guid(new byte[] { 179, 143, 204, 61, 52, 196, 209, 17, 168, 23, 0, 160, 201, 39, 132, 205 });
+            System.Guid riid = typeof(ICrystalReportSourceEvents).GUID;
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;

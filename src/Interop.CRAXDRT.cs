@@ -113,30 +113,14 @@ namespace CRAXDRT
         private IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// Looks up the connection point for the export event interface named by these sixteen
-        /// bytes. FindConnectionPoint reports failure as an exception. The field then stays null
-        /// and the next add retries Init.
+        /// Looks up the connection point for the export event interface, named by its Guid.
+        /// FindConnectionPoint reports failure as an exception. The field then stays null and the
+        /// next add retries Init.
         /// </summary>
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        97, 
-                        55, 
-                        119, 
-                        77, 
-                        212, 
-                        10, 
-                        210, 
-                        17, 
-                        191, 
-                        1, 
-                        0, 
-                        160, 
-                        201, 
-                        90, 
-                        106, 
-                        92});
+            System.Guid tempGuid = typeof(ICrystalReportExportEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
             // A fresh list is made each time the connection is made. Init runs only while
@@ -347,29 +331,13 @@ namespace CRAXDRT
         private IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// The sixteen bytes name the section event interface. A failure here leaves
+        /// The Guid names the section event interface. A failure here leaves
         /// m_ConnectionPoint null, so the next add retries.
         /// </summary>
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        75, 
-                        104, 
-                        55, 
-                        175, 
-                        32, 
-                        97, 
-                        40, 
-                        78, 
-                        150, 
-                        221, 
-                        99, 
-                        253, 
-                        45, 
-                        194, 
-                        123, 
-                        122});
+            System.Guid tempGuid = typeof(ISectionEvent).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -518,29 +486,13 @@ namespace CRAXDRT
         private IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// Same lazy lookup as the other providers, keyed by the report event interface's sixteen
-        /// bytes. Failure leaves the provider unconnected.
+        /// Same lazy lookup as the other providers, keyed by the report event interface's Guid.
+        /// Failure leaves the provider unconnected.
         /// </summary>
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        2, 
-                        104, 
-                        55, 
-                        175, 
-                        32, 
-                        97, 
-                        40, 
-                        78, 
-                        150, 
-                        221, 
-                        99, 
-                        253, 
-                        45, 
-                        194, 
-                        123, 
-                        122});
+            System.Guid tempGuid = typeof(IReportEvent).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
