@@ -20,13 +20,10 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportSourceEvents_SinkHelper sinkHelper = new ICrystalReportSourceEvents_SinkHelper();
-                int pdwCookieReference = 0;
                 // If Advise throws, the new helper is never added to the list, so the list only
-                // holds sinks that were advised.
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookieReference);
-                // Unadvise accepts only this cookie, so it has to be kept with the helper for
-                // removal.
-                sinkHelper.m_dwCookie = pdwCookieReference;
+                // holds sinks that were advised. Unadvise accepts only the cookie, so it is kept
+                // with the helper for removal.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnStartBindingDelegate = subscriber;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -59,7 +56,7 @@ namespace CRAXDRT
                             // Delegate equality compares target and method, so an equal delegate
                             // built elsewhere also matches. Helpers made for the other three
                             // events have this field null and are skipped.
-                            if ((sinkHelper.m_OnStartBindingDelegate != null) && ((sinkHelper.m_OnStartBindingDelegate.Equals(subscriber) ? true : false) == true))
+                            if ((sinkHelper.m_OnStartBindingDelegate != null) && sinkHelper.m_OnStartBindingDelegate.Equals(subscriber))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // The helper leaves the list before Unadvise. If Unadvise throws,
@@ -101,9 +98,7 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportSourceEvents_SinkHelper sinkHelper = new ICrystalReportSourceEvents_SinkHelper();
-                int pdwCookieReference = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookieReference);
-                sinkHelper.m_dwCookie = pdwCookieReference;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnStopBindingDelegate = subscriber;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -129,7 +124,7 @@ namespace CRAXDRT
                         do
                         {
                             ICrystalReportSourceEvents_SinkHelper sinkHelper = (ICrystalReportSourceEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnStopBindingDelegate != null) && ((sinkHelper.m_OnStopBindingDelegate.Equals(subscriber) ? true : false) == true))
+                            if ((sinkHelper.m_OnStopBindingDelegate != null) && sinkHelper.m_OnStopBindingDelegate.Equals(subscriber))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -163,9 +158,7 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportSourceEvents_SinkHelper sinkHelper = new ICrystalReportSourceEvents_SinkHelper();
-                int pdwCookieReference = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookieReference);
-                sinkHelper.m_dwCookie = pdwCookieReference;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDataAvailableDelegate = subscriber;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -191,7 +184,7 @@ namespace CRAXDRT
                         do
                         {
                             ICrystalReportSourceEvents_SinkHelper sinkHelper = (ICrystalReportSourceEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnDataAvailableDelegate != null) && ((sinkHelper.m_OnDataAvailableDelegate.Equals(subscriber) ? true : false) == true))
+                            if ((sinkHelper.m_OnDataAvailableDelegate != null) && sinkHelper.m_OnDataAvailableDelegate.Equals(subscriber))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -225,9 +218,7 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportSourceEvents_SinkHelper sinkHelper = new ICrystalReportSourceEvents_SinkHelper();
-                int pdwCookieReference = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookieReference);
-                sinkHelper.m_dwCookie = pdwCookieReference;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnProgressDelegate = subscriber;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -253,7 +244,7 @@ namespace CRAXDRT
                         do
                         {
                             ICrystalReportSourceEvents_SinkHelper sinkHelper = (ICrystalReportSourceEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnProgressDelegate != null) && ((sinkHelper.m_OnProgressDelegate.Equals(subscriber) ? true : false) == true))
+                            if ((sinkHelper.m_OnProgressDelegate != null) && sinkHelper.m_OnProgressDelegate.Equals(subscriber))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -279,7 +270,7 @@ namespace CRAXDRT
         /// InvalidCastException if it is not supported. Nothing is advised until the first handler
         /// is added.
         /// </summary>
-        public ICrystalReportSourceEvents_EventProvider(object container) : base()
+        public ICrystalReportSourceEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
@@ -301,9 +292,7 @@ namespace CRAXDRT
         private void Init()
         {
             System.Guid riid = typeof(ICrystalReportSourceEvents).GUID;
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             // A fresh list is created with each new connection point, so cookies from a released
             // connection point are never reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

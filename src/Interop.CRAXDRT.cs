@@ -119,10 +119,8 @@ namespace CRAXDRT
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
             System.Guid tempGuid = typeof(ICrystalReportExportEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             // A fresh list is made each time the connection is made. Init runs only while
             // m_ConnectionPoint is null, which is also when the list is null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -138,17 +136,15 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportExportEvents_SinkHelper tempSinkHelper = new ICrystalReportExportEvents_SinkHelper();
-                int tempCookie = 0;
                 // Advise comes before the helper is stored. If it throws, nothing is added to the
                 // list and the finally block still releases the lock.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 // Set after Advise, so an event raised in between finds a null delegate and is
                 // ignored.
                 tempSinkHelper.m_ExportCancelledDelegate = handler;
                 // Adding the same handler twice advises two sinks. The handler then fires twice
                 // per event and needs two removes.
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -209,11 +205,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportExportEvents_SinkHelper tempSinkHelper = new ICrystalReportExportEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ExportFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -260,11 +254,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ICrystalReportExportEvents_SinkHelper tempSinkHelper = new ICrystalReportExportEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ExportCompleteDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -336,10 +328,8 @@ namespace CRAXDRT
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
             System.Guid tempGuid = typeof(ISectionEvent).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -355,11 +345,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 ISectionEvent_SinkHelper tempSinkHelper = new ISectionEvent_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_formatDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -491,10 +479,8 @@ namespace CRAXDRT
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
             System.Guid tempGuid = typeof(IReportEvent).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -506,11 +492,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 IReportEvent_SinkHelper tempSinkHelper = new IReportEvent_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_NoDataDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -557,11 +541,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 IReportEvent_SinkHelper tempSinkHelper = new IReportEvent_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_BeforeFormatPageDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -604,11 +586,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 IReportEvent_SinkHelper tempSinkHelper = new IReportEvent_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_AfterFormatPageDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -651,11 +631,9 @@ namespace CRAXDRT
                     this.Init();
                 }
                 IReportEvent_SinkHelper tempSinkHelper = new IReportEvent_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_FieldMappingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
