@@ -7,7 +7,7 @@ namespace CRAXDRT
 
     /// <summary>
     /// The runtime creates this class through COM from the Guid, and every member below forwards to
-    /// the native object rather than running managed code. ClassInterface 0 means no class
+    /// the native object rather than running managed code. ClassInterfaceType.None means no class
     /// interface is generated, so callers reach members only through the listed interfaces. The
     /// ComSourceInterfaces string lists the event interfaces separated by a null character and ends
     /// with a double null. Each name must match an interface in this namespace, or event hookup

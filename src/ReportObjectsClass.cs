@@ -7,7 +7,7 @@ namespace CRAXDRT
     using System.Runtime.InteropServices.CustomMarshalers;
 
     /// <summary>
-    /// ReportObjectsClass is a COM-created collection, and ClassInterface 0 means it has no
+    /// ReportObjectsClass is a COM-created collection, and ClassInterfaceType.None means it has no
     /// generated class interface. Members other than enumeration are reached through IReportObjects
     /// and ReportObjects.
     /// </summary>

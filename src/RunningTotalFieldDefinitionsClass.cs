@@ -7,8 +7,8 @@ namespace CRAXDRT
 
     /// <summary>
     /// COM coclass wrapper; instances come from the report engine, and each call goes through COM
-    /// rather than managed code. ClassInterface 0 means no class interface is generated, so callers
-    /// bind through the listed interfaces.
+    /// rather than managed code. ClassInterfaceType.None means no class interface is generated, so
+    /// callers bind through the listed interfaces.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9EEAFA4F-58AC-4A5F-8079-69DD716DEA7A")]
     public class RunningTotalFieldDefinitionsClass : IRunningTotalFieldDefinitions, RunningTotalFieldDefinitions, IEnumerable
