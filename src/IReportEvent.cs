@@ -5,8 +5,8 @@ namespace CRAXDRT
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 makes this IDispatch-only, so calls are matched by DispId and member order
-    /// does not matter. The DispIds must equal the ones the engine raises.
+    /// InterfaceIsIDispatch makes this IDispatch-only, so calls are matched by DispId and member
+    /// order does not matter. The DispIds must equal the ones the engine raises.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010), Guid("AF376802-6120-4E28-96DD-63FD2DC27B7A")]
     public interface IReportEvent
