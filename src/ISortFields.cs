@@ -22,8 +22,8 @@ namespace CRAXDRT {
                     [System.Runtime.InteropServices.InAttribute()] CRAXDRT.CRSortDirection SortDirection);
 
         /// <summary>
-        /// Unlike most Delete methods in this file, this one takes a plain int, not a VARIANT, so
-        /// it cannot be given a name.
+        /// Unlike most of the collections' Delete methods, this one takes a plain int, not a
+        /// VARIANT, so it cannot be given a name.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(377)]
         void Delete([System.Runtime.InteropServices.InAttribute()] int index);
